@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class InAppBtn : MonoBehaviour {
+	public void PurchaseCall(string sku){
+		OpenIAB.purchaseProduct(sku);
+	}
+}
