@@ -1,4 +1,3 @@
-// The start: plays the engine's part. Each argument is a click: "more", or an inappNumber.
 using UnityEngine;
 
 new GameObject("OpenIAB").AddComponent<InAppBtn>();
